@@ -1,0 +1,3 @@
+#:project ../src/StationeryCounter.csproj
+
+Console.WriteLine(TTipus.StationeryCounter.TTipus(args[0]));
