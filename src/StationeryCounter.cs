@@ -5,8 +5,7 @@ namespace TTipus
     public class StationeryCounter
     {
         public static string TTipus(string bemenet) {
-            string m = bemenet;
-            string[] elemek = m.Split(':');
+            string[] elemek = bemenet.Split(':');
             int tollak = 0;
             int golyosTollak = 0;
             int radirok = 0;
